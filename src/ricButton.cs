@@ -15,10 +15,10 @@ namespace Brivorix
 			// Platforms other than iOS and Android match no case and keep the default font family.
 			switch (Device.RuntimePlatform)
 			{
-				case "iOS":
+				case Device.iOS:
 					this.FontFamily = "MarkerFelt-Thin";
 					break;
-				case "Android":
+				case Device.Android:
 					this.FontFamily = "Droid Sans Mono";
 					break;
 			}

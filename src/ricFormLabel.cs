@@ -15,10 +15,10 @@ namespace Brivorix
 
 			switch (Device.RuntimePlatform)
 			{
-				case "iOS":
+				case Device.iOS:
 					this.FontFamily = "MarkerFelt-Thin";
 					break;
-				case "Android":
+				case Device.Android:
 					this.FontFamily = "Droid Sans Mono";
 					break;
 			}
